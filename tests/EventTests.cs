@@ -1,6 +1,5 @@
 namespace AxAX_PKAPIProj.Tests
 {
-    using System;
     using System.Collections.Generic;
     using Xunit;
 
