@@ -630,7 +630,7 @@ namespace AxAX_PKAPIProj
             }
         }
 
-        [DispId(210), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
+        [DispId(0xd2), DesignerSerializationVisibility(DesignerSerializationVisibility.Hidden), Browsable(false)]
         public virtual bool DropTarget
         {
             get
