@@ -12,33 +12,27 @@ namespace AxAX_PKAPIProj {
         }
 
         public virtual void OnActivate() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnActivate(parent, e);
+            parent.RaiseOnOnActivate(parent, new System.EventArgs());
         }
 
         public virtual void OnClick() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnClick(parent, e);
+            parent.RaiseOnOnClick(parent, new System.EventArgs());
         }
 
         public virtual void OnCreate() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnCreate(parent, e);
+            parent.RaiseOnOnCreate(parent, new System.EventArgs());
         }
 
         public virtual void OnDblClick() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDblClick(parent, e);
+            parent.RaiseOnOnDblClick(parent, new System.EventArgs());
         }
 
         public virtual void OnDestroy() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDestroy(parent, e);
+            parent.RaiseOnOnDestroy(parent, new System.EventArgs());
         }
 
         public virtual void OnDeactivate() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnDeactivate(parent, e);
+            parent.RaiseOnOnDeactivate(parent, new System.EventArgs());
         }
 
         public virtual void OnKeyPress(ref short key) {
@@ -48,33 +42,27 @@ namespace AxAX_PKAPIProj {
         }
 
         public virtual void OnPaint() {
-            System.EventArgs e = new System.EventArgs();
-            parent.RaiseOnOnPaint(parent, e);
+            parent.RaiseOnOnPaint(parent, new System.EventArgs());
         }
 
         public virtual void OnIODI(string fromIP, int iOStatus) {
-            AxAX_PKAPIProj.IAX_PKAPIEvents_OnIODIEvent e = new AxAX_PKAPIProj.IAX_PKAPIEvents_OnIODIEvent(fromIP, iOStatus);
-            parent.RaiseOnOnIODI(parent, e);
+            parent.RaiseOnOnIODI(parent, new AxAX_PKAPIProj.IAX_PKAPIEvents_OnIODIEvent(fromIP, iOStatus));
         }
 
         public virtual void OnReadCard(string fromIP, int lineNo, string cardNo) {
-            AxAX_PKAPIProj.IAX_PKAPIEvents_OnReadCardEvent e = new AxAX_PKAPIProj.IAX_PKAPIEvents_OnReadCardEvent(fromIP, lineNo, cardNo);
-            parent.RaiseOnOnReadCard(parent, e);
+            parent.RaiseOnOnReadCard(parent, new AxAX_PKAPIProj.IAX_PKAPIEvents_OnReadCardEvent(fromIP, lineNo, cardNo));
         }
 
         public virtual void OnDevNetChange(string fromIP, int netStatus) {
-            AxAX_PKAPIProj.IAX_PKAPIEvents_OnDevNetChangeEvent e = new AxAX_PKAPIProj.IAX_PKAPIEvents_OnDevNetChangeEvent(fromIP, netStatus);
-            parent.RaiseOnOnDevNetChange(parent, e);
+            parent.RaiseOnOnDevNetChange(parent, new AxAX_PKAPIProj.IAX_PKAPIEvents_OnDevNetChangeEvent(fromIP, netStatus));
         }
 
         public virtual void OnGetRecorder(string fromIP, int recID, int lineNo, int recType, string cardNo, string dateTime, int onLineFlag) {
-            AxAX_PKAPIProj.IAX_PKAPIEvents_OnGetRecorderEvent e = new AxAX_PKAPIProj.IAX_PKAPIEvents_OnGetRecorderEvent(fromIP, recID, lineNo, recType, cardNo, dateTime, onLineFlag);
-            parent.RaiseOnOnGetRecorder(parent, e);
+            parent.RaiseOnOnGetRecorder(parent, new AxAX_PKAPIProj.IAX_PKAPIEvents_OnGetRecorderEvent(fromIP, recID, lineNo, recType, cardNo, dateTime, onLineFlag));
         }
 
         public virtual void OnEpcNoRequest(string fromIP) {
-            AxAX_PKAPIProj.IAX_PKAPIEvents_OnEpcNoRequestEvent e = new AxAX_PKAPIProj.IAX_PKAPIEvents_OnEpcNoRequestEvent(fromIP);
-            parent.RaiseOnOnEpcNoRequest(parent, e);
+            parent.RaiseOnOnEpcNoRequest(parent, new AxAX_PKAPIProj.IAX_PKAPIEvents_OnEpcNoRequestEvent(fromIP));
         }
     }
     
